@@ -1,0 +1,52 @@
+using System;
+using Android.App;
+using Android.Content.PM;
+using Android.OS;
+using Android.Views;
+using FE7x;
+using Microsoft.Xna.Framework;
+
+namespace Android_MonoGame_Test
+{
+    [Activity(
+        Label = "FE7x",
+        MainLauncher = true,
+        Icon = "@drawable/icon",
+        Theme = "@style/Theme.Splash",
+        AlwaysRetainTaskState = true,
+        LaunchMode = LaunchMode.SingleInstance,
+        ScreenOrientation = ScreenOrientation.Landscape,
+        ConfigurationChanges = ConfigChanges.Orientation | ConfigChanges.Keyboard | ConfigChanges.KeyboardHidden | ConfigChanges.ScreenSize)]
+    public class Activity1 : AndroidGameActivity
+    {
+        protected override void OnCreate(Bundle bundle)
+        {
+            base.OnCreate(bundle);
+            AppDomain.CurrentDomain.UnhandledException += new UnhandledExceptionEventHandler(ExceptionLogger.Handler);
+            SetUiFlags();
+
+            var g = new Game1([]);
+            g.Window.ClientSizeChanged += Window_ClientSizeChanged;
+
+            SetContentView((View)g.Services.GetService(typeof(View)));
+            g.Run();
+        }
+
+        private void Window_ClientSizeChanged(object? sender, System.EventArgs e)
+        {
+            SetUiFlags();
+        }
+
+        private void SetUiFlags()
+        {
+            const SystemUiFlags flags =
+                SystemUiFlags.ImmersiveSticky
+                | SystemUiFlags.Immersive
+                | SystemUiFlags.Fullscreen
+                | SystemUiFlags.HideNavigation;
+
+            Window!.DecorView.SystemUiFlags = flags;
+            Immersive = true;
+        }
+    }
+}
