@@ -22,7 +22,7 @@ namespace Android_MonoGame_Test
         protected override void OnCreate(Bundle bundle)
         {
             base.OnCreate(bundle);
-            AppDomain.CurrentDomain.UnhandledException += new UnhandledExceptionEventHandler(ExceptionLogger.Handler);
+            AppDomain.CurrentDomain.UnhandledException += ExceptionLogger.Handler;
             SetUiFlags();
 
             var g = new Game1([]);
@@ -32,7 +32,7 @@ namespace Android_MonoGame_Test
             g.Run();
         }
 
-        private void Window_ClientSizeChanged(object? sender, System.EventArgs e)
+        private void Window_ClientSizeChanged(object? sender, EventArgs e)
         {
             SetUiFlags();
         }
