@@ -25,11 +25,11 @@ namespace Android_MonoGame_Test
             AppDomain.CurrentDomain.UnhandledException += ExceptionLogger.Handler;
             SetUiFlags();
 
-            var g = new Game1([]);
-            g.Window.ClientSizeChanged += Window_ClientSizeChanged;
+            var game = new Game1([]);
+            game.Window.ClientSizeChanged += Window_ClientSizeChanged;
 
-            SetContentView((View)g.Services.GetService(typeof(View)));
-            g.Run();
+            SetContentView((View)game.Services.GetService(typeof(View)));
+            game.Run();
         }
 
         private void Window_ClientSizeChanged(object? sender, EventArgs e)
